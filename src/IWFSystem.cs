@@ -98,6 +98,12 @@ namespace EDUIWorkflowInterfaces
 		string Name { get; set; }
 		string Description { get; set; }
 	}
+	public interface IUserRights :
+			IDictionaryList<string, IUserRight>
+	{
+		new IUserRight this[int index] { get; }
+		new IUserRight this[string key] { get; }
+	}
 	public interface IOperator
 	{
 		string OperatorName { get; set; }
@@ -249,6 +255,12 @@ namespace EDUIWorkflowInterfaces
 		byte[] PanelData { get; set; }
 		int Status { get; set; }
 		string Description { get; set; }
+	}
+	public interface IArchivedPanelAccounts :
+			IDictionaryList<string, IArchivedPanelAccount>
+	{
+		new IArchivedPanelAccount this[int index] { get; }
+		new IArchivedPanelAccount this[string key] { get; }
 	}
 
 	public interface IPanelAccounts :
@@ -418,6 +430,12 @@ namespace EDUIWorkflowInterfaces
 		int TypeID { get; set; }
 		int FieldID { get; set; }
 	}
+	public interface ISearchTypeFields :
+			IDictionaryList<string, ISearchTypeField>
+	{
+		new ISearchTypeField this[int index] { get; }
+		new ISearchTypeField this[string key] { get; }
+	}
 
 	public interface IPreferences
 	{
@@ -562,11 +580,20 @@ namespace EDUIWorkflowInterfaces
 		string Name { get; set; }
 		string Tooltip { get; set; }
 	}
+	public interface ILookupStrings :
+			IDictionaryList<string, ILookupString>
+	{
+		new ILookupString this[int index] { get; }
+		new ILookupString this[string key] { get; }
+	}
 	public interface IPanelTypes :
 			IDictionaryList<string, IPanelType>
 	{
 		new IPanelType this[int index] { get; }
 		new IPanelType this[string key] { get; }
+	}
+	public interface IPanelType : IDeviceType
+	{
 	}
 	public interface IDevice
 	{

@@ -1,0 +1,6 @@
+namespace PanelDefinition2
+{
+	public class CDeviceInstance
+	{
+	}
+}
