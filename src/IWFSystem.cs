@@ -301,7 +301,7 @@ namespace EDUIWorkflowInterfaces
 	public interface IPanel :
 			IDevice
 	{
-		IPanelType Type { get; set; }
+		new IPanelType Type { get; set; }
 		string AccountNumber { get; set; }
 		IAccountExtension AccountExtension { get; set; }
 		string ExtensionPropID { get; set; }
@@ -642,7 +642,7 @@ namespace EDUIWorkflowInterfaces
 		/// Each alias has a separate property ID for every panel type, so lookups need both the
 		/// alias and the panel type.
 		/// </summary>
-		new IPropertyAlias this[PROPERTY_ALIAS eAlias, IPanelType panelType] { get; }
+		IPropertyAlias this[PROPERTY_ALIAS eAlias, IPanelType panelType] { get; }
 		bool Contains(PROPERTY_ALIAS alias, IPanelType panelType);
 	}
 
